@@ -1,0 +1,34 @@
+using Npgsql;
+using Xunit;
+
+namespace Dalrazo.Bd.Pruebas
+{
+	/// <summary>
+	/// DBNull comes back as null. The other conversions (int?, decimal? with its scale, DateTime?
+	/// with its time of day, and columns matched without regard to case, since PostgreSQL answers
+	/// in lower case) are checked for every routine in RutinasTests.
+	/// </summary>
+	public class ConversionesTests
+	{
+		[Fact]
+		public void DBNullEsNullEnSalidasYColumnas()
+		{
+			using NpgsqlConnection cn = Paquete.Abrir();
+			using NpgsqlTransaction transaccion = cn.BeginTransaction();
+
+			Cs_b2x_pkg.DAME_CONSUMO_ANUAL(transaccion, null, null, null, null, null, null, out decimal? cantidad, out decimal? porcen_cli, out string imagen);
+			Assert.Null(cantidad);
+			Assert.Null(porcen_cli);
+			Assert.Null(imagen);
+
+			Cs_b2x_pkg.IDAME_CONSUMO_MESES[] filas = Cs_b2x_pkg.DAME_CONSUMO_MESES(transaccion, null, null, null, null, null, null, null).ToArray();
+			Assert.Equal(2, filas.Length);
+			Assert.All(filas, f =>
+			{
+				Assert.Null(f.FECHA);
+				Assert.Null(f.CANTIDAD);
+				Assert.Null(f.MONEDAS_COD);
+			});
+		}
+	}
+}
