@@ -40,7 +40,7 @@ namespace Dalrazo.Bd.Llamadas
 			Llamada v_llamada = new Llamada(p_conexion, v_nombre.Nombre, v_parametros, v_firma.ReturnType);
 
 			// Los argumentos viajan en un object[] (null en el lugar de cada out); tras la llamada,
-			// cada out recibe su valor convertido al tipo declarado.
+			// cada out recibe el valor que Ejecutar dejó en su lugar, ya del tipo declarado.
 			ParameterExpression v_transaccion = Expression.Parameter(typeof(IDbTransaction), "p_transaccion");
 			ParameterExpression[] v_argumentos = v_parametros.Select(p => Expression.Parameter(p.ParameterType, p.Name)).ToArray();
 			ParameterExpression v_valores = Expression.Variable(typeof(object[]), "v_valores");
@@ -51,14 +51,11 @@ namespace Dalrazo.Bd.Llamadas
 					v_argumentos.Select(a => a.IsByRef ? Expression.Constant(null) : (Expression)Expression.Convert(a, typeof(object))))),
 				Expression.Assign(v_resultado, Expression.Call(Expression.Constant(v_llamada), typeof(Llamada).GetMethod(nameof(Llamada.Ejecutar)), v_transaccion, v_valores))
 			};
-			MethodInfo v_convertir = typeof(Funcion).GetMethod(nameof(Convertir), BindingFlags.NonPublic | BindingFlags.Static);
 			for (int i = 0; i < v_argumentos.Length; i++)
 			{
 				if (v_argumentos[i].IsByRef)
 				{
-					v_cuerpo.Add(Expression.Assign(v_argumentos[i], Expression.Convert(
-						Expression.Call(v_convertir, Expression.ArrayIndex(v_valores, Expression.Constant(i)), Expression.Constant(v_argumentos[i].Type)),
-						v_argumentos[i].Type)));
+					v_cuerpo.Add(Expression.Assign(v_argumentos[i], Expression.Convert(Expression.ArrayIndex(v_valores, Expression.Constant(i)), v_argumentos[i].Type)));
 				}
 			}
 			if (v_firma.ReturnType != typeof(void))
@@ -71,7 +68,7 @@ namespace Dalrazo.Bd.Llamadas
 		/// <summary>
 		/// Valor de la base de datos al tipo declarado: DBNull es null.
 		/// </summary>
-		internal static object Convertir(object p_valor, Type p_tipo)
+		private static object Convertir(object p_valor, Type p_tipo)
 		{
 			if (p_valor == null || p_valor is DBNull)
 			{
@@ -118,7 +115,7 @@ namespace Dalrazo.Bd.Llamadas
 						{
 							if (parametros[i].IsOut)
 							{
-								p_valores[i] = ((IDataParameter)v_comando.Parameters[i]).Value;
+								p_valores[i] = Convertir(((IDataParameter)v_comando.Parameters[i]).Value, parametros[i].ParameterType.GetElementType());
 							}
 						}
 						return null;
@@ -157,7 +154,6 @@ namespace Dalrazo.Bd.Llamadas
 					v_parametro.DbType = DbType.Decimal;
 					v_parametro.Precision = (byte)v_number.Precision;
 					v_parametro.Scale = (byte)v_number.Escala;
-					p_valor = p_valor == null ? null : Convert.ToDecimal(p_valor, CultureInfo.InvariantCulture);
 				}
 				else if (p_parametro.GetCustomAttribute<DATEAttribute>() != null)
 				{
@@ -173,7 +169,7 @@ namespace Dalrazo.Bd.Llamadas
 		/// Fila de una función de tabla: cada propiedad de la interfaz devuelve la columna del mismo
 		/// nombre, sin distinguir mayúsculas, convertida al tipo de la propiedad.
 		/// </summary>
-		public class Fila : DispatchProxy
+		private class Fila : DispatchProxy
 		{
 			private Dictionary<string, object> columnas;
 
