@@ -49,9 +49,15 @@ namespace Dalrazo.Bd.Pruebas
 		public static object?[] Argumentos(string rutina, MethodInfo envoltorio, IDbTransaction transaccion)
 		{
 			ParameterInfo[] parametros = Parametros(rutina);
-			return envoltorio.GetParameters().Select(p => p.Position == 0 ? transaccion
-				: p.IsOut || p.Name == "_p_config" ? null
-				: Valor(parametros.Single(d => d.Name == p.Name), Array.FindIndex(parametros, d => d.Name == p.Name) + 1)).ToArray();
+			return envoltorio.GetParameters().Select(p =>
+			{
+				if (p.Position == 0)
+				{
+					return transaccion;
+				}
+				int i = Array.FindIndex(parametros, d => d.Name == p.Name);
+				return p.IsOut || p.Name == "_p_config" ? null : Valor(parametros[i], i + 1);
+			}).ToArray();
 		}
 
 		/// <summary>
