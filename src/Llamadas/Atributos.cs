@@ -18,7 +18,7 @@ namespace Dalrazo.Bd.Llamadas
 	}
 
 	/// <summary>
-	/// Parámetro VARCHAR2 de la longitud máxima dada: se pasa como texto de ese tamaño.
+	/// Parámetro VARCHAR2 de la longitud máxima dada: se pasa como texto, y una salida con ese tamaño.
 	/// </summary>
 	[AttributeUsage(AttributeTargets.Parameter)]
 	public sealed class VARCHAR2Attribute : Attribute

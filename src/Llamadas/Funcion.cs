@@ -147,7 +147,11 @@ namespace Dalrazo.Bd.Llamadas
 				if (p_parametro.GetCustomAttribute<VARCHAR2Attribute>() is VARCHAR2Attribute v_varchar2)
 				{
 					v_parametro.DbType = DbType.String;
-					v_parametro.Size = v_varchar2.Longitud;
+					// La longitud es el tamaño de una salida; una entrada va entera, sin recortar.
+					if (p_parametro.IsOut)
+					{
+						v_parametro.Size = v_varchar2.Longitud;
+					}
 				}
 				else if (p_parametro.GetCustomAttribute<NUMBERAttribute>() is NUMBERAttribute v_number)
 				{
