@@ -54,7 +54,7 @@ namespace Dalrazo.Bd
             {
                 // The original exception is kept as the inner exception so the provider's error
                 // details survive the wrapping.
-                throw new DalrazoException(e.Message, $"CS_B2X_PKG.CREA_OFELIN", e);
+                throw new DalrazoException(e.Message, "CS_B2X_PKG.CREA_OFELIN", e);
             }
 
             try
@@ -67,7 +67,7 @@ namespace Dalrazo.Bd
             }
             catch (Exception e) 
             {
-                throw new DalrazoException(e.Message, $"CS_B2X_PKG.CREA_OFELIN", e);
+                throw new DalrazoException(e.Message, "CS_B2X_PKG.CREA_OFELIN", e);
             }
         }
 
@@ -127,7 +127,7 @@ namespace Dalrazo.Bd
         // an exception carrying that text.
         if (!String.IsNullOrEmpty(r_mensaje_error))
         {
-          throw new DalrazoException(r_mensaje_error, $"CS_B2X_PKG.CREA_OFELIN");
+          throw new DalrazoException(r_mensaje_error, "CS_B2X_PKG.CREA_OFELIN");
         }
         // The line number is assigned only after the error check. When the call throws, the
         // caller's variable is never set, which C# allows because out parameters need not be
@@ -162,7 +162,7 @@ namespace Dalrazo.Bd
         }
         catch (Exception e) 
         {
-            throw new DalrazoException(e.Message, $"CS_B2X_PKG.CREA_OFELIN_CARRITO", e);
+            throw new DalrazoException(e.Message, "CS_B2X_PKG.CREA_OFELIN_CARRITO", e);
         }
 
         try
@@ -173,7 +173,7 @@ namespace Dalrazo.Bd
         }
         catch (Exception e) 
         {
-            throw new DalrazoException(e.Message, $"CS_B2X_PKG.CREA_OFELIN_CARRITO", e);
+            throw new DalrazoException(e.Message, "CS_B2X_PKG.CREA_OFELIN_CARRITO", e);
         }
     }
 
@@ -212,7 +212,7 @@ namespace Dalrazo.Bd
         // through as it is.
         if (!String.IsNullOrEmpty(r_mensaje_error))
         {
-            throw new DalrazoException(r_mensaje_error, $"CS_B2X_PKG.CREA_OFELIN_CARRITO");
+            throw new DalrazoException(r_mensaje_error, "CS_B2X_PKG.CREA_OFELIN_CARRITO");
         }
         n_item = r_n_item;
 
@@ -253,7 +253,7 @@ namespace Dalrazo.Bd
         }
         catch (Exception e) 
         {
-            throw new DalrazoException(e.Message, $"CS_B2X_PKG.CREA_PEDCAB", e);
+            throw new DalrazoException(e.Message, "CS_B2X_PKG.CREA_PEDCAB", e);
         }
 
         try
@@ -264,7 +264,7 @@ namespace Dalrazo.Bd
         }
         catch (Exception e) 
         {
-            throw new DalrazoException(e.Message, $"CS_B2X_PKG.CREA_PEDCAB", e);
+            throw new DalrazoException(e.Message, "CS_B2X_PKG.CREA_PEDCAB", e);
         }
     }
 
@@ -320,7 +320,7 @@ namespace Dalrazo.Bd
         // The order number is copied out only when no error text came back.
         if (!String.IsNullOrEmpty(r_mensaje_error))
         {
-          throw new DalrazoException(r_mensaje_error, $"CS_B2X_PKG.CREA_PEDCAB");
+          throw new DalrazoException(r_mensaje_error, "CS_B2X_PKG.CREA_PEDCAB");
         }
         p_n_pedido = r_n_pedido;
 
@@ -359,7 +359,7 @@ namespace Dalrazo.Bd
         }
         catch (Exception e) 
         {
-            throw new DalrazoException(e.Message, $"CS_B2X_PKG.CREA_PEDLIN", e);
+            throw new DalrazoException(e.Message, "CS_B2X_PKG.CREA_PEDLIN", e);
         }
 
         try
@@ -370,7 +370,7 @@ namespace Dalrazo.Bd
         }
         catch (Exception e) 
         {
-            throw new DalrazoException(e.Message, $"CS_B2X_PKG.CREA_PEDLIN", e);
+            throw new DalrazoException(e.Message, "CS_B2X_PKG.CREA_PEDLIN", e);
         }
     }
 
@@ -421,7 +421,7 @@ namespace Dalrazo.Bd
           );
         if (!String.IsNullOrEmpty(r_mensaje_error))
         {
-          throw new DalrazoException(r_mensaje_error, $"CS_B2X_PKG.CREA_PEDLIN");
+          throw new DalrazoException(r_mensaje_error, "CS_B2X_PKG.CREA_PEDLIN");
         }
         p_n_lin = r_n_lin;
 
@@ -453,7 +453,7 @@ namespace Dalrazo.Bd
         }
         catch (Exception e) 
         {
-            throw new DalrazoException(e.Message, $"CS_B2X_PKG.CREA_REVISION", e);
+            throw new DalrazoException(e.Message, "CS_B2X_PKG.CREA_REVISION", e);
         }
 
         try
@@ -462,7 +462,7 @@ namespace Dalrazo.Bd
         }
         catch (Exception e) 
         {
-            throw new DalrazoException(e.Message, $"CS_B2X_PKG.CREA_REVISION", e);
+            throw new DalrazoException(e.Message, "CS_B2X_PKG.CREA_REVISION", e);
         }
     }
 
@@ -499,7 +499,7 @@ namespace Dalrazo.Bd
         );
         if (!String.IsNullOrEmpty(r_mensaje_error))
         {
-            throw new DalrazoException(r_mensaje_error, $"CS_B2X_PKG.CREA_REVISION");
+            throw new DalrazoException(r_mensaje_error, "CS_B2X_PKG.CREA_REVISION");
         }
         p_n_revision = r_n_revision;
 
@@ -545,7 +545,7 @@ namespace Dalrazo.Bd
         }
         catch (Exception e) 
         {
-            throw new DalrazoException(e.Message, $"CS_B2X_PKG.CREMOD_GGOFELIN", e);
+            throw new DalrazoException(e.Message, "CS_B2X_PKG.CREMOD_GGOFELIN", e);
         }
 
         try
@@ -557,7 +557,7 @@ namespace Dalrazo.Bd
         }
         catch (Exception e) 
         {
-            throw new DalrazoException(e.Message, $"CS_B2X_PKG.CREMOD_GGOFELIN", e);
+            throw new DalrazoException(e.Message, "CS_B2X_PKG.CREMOD_GGOFELIN", e);
         }
     }
 
@@ -627,7 +627,7 @@ namespace Dalrazo.Bd
         // When an error is reported, none of the seven new values reach the caller.
         if (!String.IsNullOrEmpty(r_mensaje_error))
         {
-            throw new DalrazoException(r_mensaje_error, $"CS_B2X_PKG.CREMOD_GGOFELIN");
+            throw new DalrazoException(r_mensaje_error, "CS_B2X_PKG.CREMOD_GGOFELIN");
         }
         // The new values are copied only after the error check, so the caller sees either all of
         // them or none.
@@ -678,7 +678,7 @@ namespace Dalrazo.Bd
         }
         catch (Exception e) 
         {
-            throw new DalrazoException(e.Message, $"CS_B2X_PKG.CREMOD_GGPEDLIN", e);
+            throw new DalrazoException(e.Message, "CS_B2X_PKG.CREMOD_GGPEDLIN", e);
         }
 
         try
@@ -688,7 +688,7 @@ namespace Dalrazo.Bd
         }
         catch (Exception e) 
         {
-            throw new DalrazoException(e.Message, $"CS_B2X_PKG.CREMOD_GGPEDLIN", e);
+            throw new DalrazoException(e.Message, "CS_B2X_PKG.CREMOD_GGPEDLIN", e);
         }
     }
 
@@ -754,7 +754,7 @@ namespace Dalrazo.Bd
         // Error text from the database stops the copy of every output value.
         if (!String.IsNullOrEmpty(r_mensaje_error))
         {
-            throw new DalrazoException(r_mensaje_error, $"CS_B2X_PKG.CREMOD_GGPEDLIN");
+            throw new DalrazoException(r_mensaje_error, "CS_B2X_PKG.CREMOD_GGPEDLIN");
         }
         p_gaart_cod_new = r_gaart_cod_new;
         p_descrip_new = r_descrip_new;
@@ -784,20 +784,18 @@ namespace Dalrazo.Bd
         }
         catch (Exception e) 
         {
-            throw new DalrazoException(e.Message, $"CS_B2X_PKG.DAME_AJUSTES", e);
+            throw new DalrazoException(e.Message, "CS_B2X_PKG.DAME_AJUSTES", e);
         }
 
         try
         {
             // Only exceptions raised while Invoke runs are wrapped. The sequence is returned as
             // Invoke produced it, and nothing here reads it.
-            var salida = comando.Invoke( p_transaccion, p_opciones);
-        
-            return salida;
+            return comando.Invoke( p_transaccion, p_opciones);
         }
         catch (Exception e) 
         {
-            throw new DalrazoException(e.Message, $"CS_B2X_PKG.DAME_AJUSTES", e);
+            throw new DalrazoException(e.Message, "CS_B2X_PKG.DAME_AJUSTES", e);
         }
     }
  #endregion

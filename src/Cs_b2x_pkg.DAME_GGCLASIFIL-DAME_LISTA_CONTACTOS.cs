@@ -48,10 +48,9 @@ namespace Dalrazo.Bd
             {
                 // Arguments are passed by position. Most of them are strings, so swapping two of
                 // them still compiles but sends values to the wrong routine parameters.
-                var _salida = _funcion(p_transaccion, p_empgrupo_cod, p_emp_cod, p_culture_info, p_registros);
                 // The result is handed back as received, with no copying and no null check. It
                 // depends on the transaction staying open until the caller is finished with it.
-                return _salida;
+                return _funcion(p_transaccion, p_empgrupo_cod, p_emp_cod, p_culture_info, p_registros);
             }
             catch (Exception ex)
             {
@@ -87,8 +86,7 @@ namespace Dalrazo.Bd
             {
                 // The order must stay group, company, culture, campo and then opciones. These are
                 // all strings, so a swap here would not be caught at compile time.
-                var _salida = _funcion(p_transaccion, p_empgrupo_cod, p_emp_cod, p_culture_info, p_campo, p_opciones);
-                return _salida;
+                return _funcion(p_transaccion, p_empgrupo_cod, p_emp_cod, p_culture_info, p_campo, p_opciones);
             }
             catch (Exception ex)
             {
@@ -122,8 +120,7 @@ namespace Dalrazo.Bd
             {
                 // p_tip_vc goes first here, ahead of the culture. Keep this positional order when
                 // editing.
-                var _salida = _funcion(p_transaccion, p_tip_vc, p_culture_info, p_opciones);
-                return _salida;
+                return _funcion(p_transaccion, p_tip_vc, p_culture_info, p_opciones);
             }
             catch (Exception ex)
             {
@@ -155,8 +152,7 @@ namespace Dalrazo.Bd
             }
             try
             {
-                var _salida = _funcion(p_transaccion, p_tip_vc, p_docum, p_culture_info, p_opciones);
-                return _salida;
+                return _funcion(p_transaccion, p_tip_vc, p_docum, p_culture_info, p_opciones);
             }
             catch (Exception ex)
             {
@@ -189,8 +185,7 @@ namespace Dalrazo.Bd
             }
             try
             {
-                var _salida = _funcion(p_transaccion, p_tipo, p_gxclatip_cod, p_culture_info, p_opciones);
-                return _salida;
+                return _funcion(p_transaccion, p_tipo, p_gxclatip_cod, p_culture_info, p_opciones);
             }
             catch (Exception ex)
             {
@@ -226,8 +221,7 @@ namespace Dalrazo.Bd
             {
                 // p_registros is a nullable decimal and is passed through as given. A null value
                 // goes to the routine unchanged.
-                var _salida = _funcion(p_transaccion, p_empgrupo_cod, p_emp_cod, p_culture_info, p_registros, p_tabla);
-                return _salida;
+                return _funcion(p_transaccion, p_empgrupo_cod, p_emp_cod, p_culture_info, p_registros, p_tabla);
             }
             catch (Exception ex)
             {
@@ -262,8 +256,7 @@ namespace Dalrazo.Bd
             }
             try
             {
-                var _salida = _funcion(p_transaccion, p_empgrupo_cod, p_emp_cod, p_culture_info, p_campo, p_tabla, p_opciones);
-                return _salida;
+                return _funcion(p_transaccion, p_empgrupo_cod, p_emp_cod, p_culture_info, p_campo, p_tabla, p_opciones);
             }
             catch (Exception ex)
             {
@@ -294,8 +287,7 @@ namespace Dalrazo.Bd
             }
             try
             {
-                var _salida = _funcion(p_transaccion, p_tipo, p_culture_info, p_opciones);
-                return _salida;
+                return _funcion(p_transaccion, p_tipo, p_culture_info, p_opciones);
             }
             catch (Exception ex)
             {
@@ -330,8 +322,7 @@ namespace Dalrazo.Bd
             {
                 // p_meses is nullable and is forwarded without a default. How a null value is
                 // handled is left to the routine.
-                var _salida = _funcion(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_gaart_cod, p_meses);
-                return _salida;
+                return _funcion(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_gaart_cod, p_meses);
             }
             catch (Exception ex)
             {
@@ -362,8 +353,7 @@ namespace Dalrazo.Bd
             }
             try
             {
-                var _salida = _funcion(p_transaccion, p_culture_info, p_opciones);
-                return _salida;
+                return _funcion(p_transaccion, p_culture_info, p_opciones);
             }
             catch (Exception ex)
             {
@@ -400,8 +390,7 @@ namespace Dalrazo.Bd
             {
                 // The client code is an int? here, not a string. A null value is passed through
                 // unchanged.
-                var _salida = _funcion(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggclipr_cod, p_culture_info, p_indicador);
-                return _salida;
+                return _funcion(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggclipr_cod, p_culture_info, p_indicador);
             }
             catch (Exception ex)
             {
@@ -439,8 +428,7 @@ namespace Dalrazo.Bd
             {
                 // p_ggalbtip_cod and p_n_albaran must stay next to each other in this order, type
                 // first and number second.
-                var _salida = _funcion(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran, p_culture_info, p_opciones);
-                return _salida;
+                return _funcion(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran, p_culture_info, p_opciones);
             }
             catch (Exception ex)
             {
@@ -476,8 +464,7 @@ namespace Dalrazo.Bd
             }
             try
             {
-                var _salida = _funcion(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_culture_info, p_opciones);
-                return _salida;
+                return _funcion(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_culture_info, p_opciones);
             }
             catch (Exception ex)
             {
@@ -516,8 +503,7 @@ namespace Dalrazo.Bd
             {
                 // p_n_ofe, p_n_revision and p_capitulo all have the same type. Swapping any two of
                 // them compiles silently, so their order matters.
-                var _salida = _funcion(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe, p_n_revision, p_capitulo, p_culture_info, p_opciones);
-                return _salida;
+                return _funcion(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe, p_n_revision, p_capitulo, p_culture_info, p_opciones);
             }
             catch (Exception ex)
             {
@@ -551,8 +537,7 @@ namespace Dalrazo.Bd
             }
             try
             {
-                var _salida = _funcion(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggclipr_cod, p_culture_info, p_opciones);
-                return _salida;
+                return _funcion(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggclipr_cod, p_culture_info, p_opciones);
             }
             catch (Exception ex)
             {
@@ -583,8 +568,7 @@ namespace Dalrazo.Bd
             }
             try
             {
-                var _salida = _funcion(p_transaccion, p_empgrupo_cod, p_usrnom_cod, p_opciones);
-                return _salida;
+                return _funcion(p_transaccion, p_empgrupo_cod, p_usrnom_cod, p_opciones);
             }
             catch (Exception ex)
             {
@@ -622,8 +606,7 @@ namespace Dalrazo.Bd
             {
                 // p_ggclipr_cod and p_gvagente_cod are both int?. Keep the client before the
                 // agent, because the compiler cannot tell them apart.
-                var _salida = _funcion(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggclipr_cod, p_gvagente_cod, p_usrnom_cod, p_culture_info, p_opciones);
-                return _salida;
+                return _funcion(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggclipr_cod, p_gvagente_cod, p_usrnom_cod, p_culture_info, p_opciones);
             }
             catch (Exception ex)
             {
@@ -663,8 +646,7 @@ namespace Dalrazo.Bd
             {
                 // p_fecha_c_dis and p_cant_c_dis are both nullable and are forwarded as given.
                 // Client and agent are adjacent int? values whose order matters.
-                var _salida = _funcion(p_transaccion, p_empgrupo_cod, p_emp_cod, p_culture_info, p_ggclipr_cod, p_agente_cod, p_tip_imagen, p_fecha_c_dis, p_cant_c_dis, p_opciones);
-                return _salida;
+                return _funcion(p_transaccion, p_empgrupo_cod, p_emp_cod, p_culture_info, p_ggclipr_cod, p_agente_cod, p_tip_imagen, p_fecha_c_dis, p_cant_c_dis, p_opciones);
             }
             catch (Exception ex)
             {
@@ -706,8 +688,7 @@ namespace Dalrazo.Bd
             {
                 // The first nine arguments line up with the article-list call, so changes to the
                 // shared parameters should be kept in step across both methods.
-                var _salida = _funcion(p_transaccion, p_empgrupo_cod, p_emp_cod, p_culture_info, p_ggclipr_cod, p_agente_cod, p_tip_imagen, p_fecha_c_dis, p_cant_c_dis, p_lista_gaclasif, p_filtro_clasifcat, p_opciones);
-                return _salida;
+                return _funcion(p_transaccion, p_empgrupo_cod, p_emp_cod, p_culture_info, p_ggclipr_cod, p_agente_cod, p_tip_imagen, p_fecha_c_dis, p_cant_c_dis, p_lista_gaclasif, p_filtro_clasifcat, p_opciones);
             }
             catch (Exception ex)
             {
@@ -744,8 +725,7 @@ namespace Dalrazo.Bd
             {
                 // p_usrnom_cod and p_tip_user are adjacent strings, and swapping them would
                 // compile silently.
-                var _salida = _funcion(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_usrnom_cod, p_tip_user, p_xxxx_cod, p_opciones);
-                return _salida;
+                return _funcion(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_usrnom_cod, p_tip_user, p_xxxx_cod, p_opciones);
             }
             catch (Exception ex)
             {
@@ -775,8 +755,7 @@ namespace Dalrazo.Bd
             }
             try
             {
-                var _salida = _funcion(p_transaccion, p_culture_info, p_opciones);
-                return _salida;
+                return _funcion(p_transaccion, p_culture_info, p_opciones);
             }
             catch (Exception ex)
             {
@@ -814,8 +793,7 @@ namespace Dalrazo.Bd
             {
                 // Unlike most of the calls above, p_emp_cod is absent, so p_tip_vc directly
                 // follows the group code.
-                var _salida = _funcion(p_transaccion, p_empgrupo_cod, p_tip_vc, p_ggclipr_cod, p_rsocial_cod, p_origen, p_culture_info, p_opciones);
-                return _salida;
+                return _funcion(p_transaccion, p_empgrupo_cod, p_tip_vc, p_ggclipr_cod, p_rsocial_cod, p_origen, p_culture_info, p_opciones);
             }
             catch (Exception ex)
             {

@@ -44,7 +44,7 @@ namespace Dalrazo.Bd
 			string p_mensaje_error;
 			// The full overload is called with a null config, so procedure creation uses whatever
 			// default Funcion.Crear applies when no config is given.
-			Cs_b2x_pkg.MODIFICA_GGOFELIN(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe, p_capitulo, p_n_revision, p_n_lin, p_culture_info, p_obser, p_obser_ant, p_obser_mod, p_gaart_cod, p_gaart_cod_ant, p_gaart_cod_mod, p_descrip, p_descrip_ant, p_descrip_mod, p_gaalmnom_cod, p_gaalmnom_cod_ant, p_gaalmnom_cod_mod, p_c_uni1, p_c_uni1_ant, p_c_uni1_mod, p_pr_precio, p_pr_precio_ant, p_pr_precio_mod, p_f_entrprev, p_f_entrprev_ant, p_f_entrprev_mod, p_pj_dtomed, p_pj_dtomed_ant, p_pj_dtomed_mod, out p_mensaje_error, (Funcion.Config)null);
+			Cs_b2x_pkg.MODIFICA_GGOFELIN(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe, p_capitulo, p_n_revision, p_n_lin, p_culture_info, p_obser, p_obser_ant, p_obser_mod, p_gaart_cod, p_gaart_cod_ant, p_gaart_cod_mod, p_descrip, p_descrip_ant, p_descrip_mod, p_gaalmnom_cod, p_gaalmnom_cod_ant, p_gaalmnom_cod_mod, p_c_uni1, p_c_uni1_ant, p_c_uni1_mod, p_pr_precio, p_pr_precio_ant, p_pr_precio_mod, p_f_entrprev, p_f_entrprev_ant, p_f_entrprev_mod, p_pj_dtomed, p_pj_dtomed_ant, p_pj_dtomed_mod, out p_mensaje_error, null);
 			// The procedure reports business errors through its message parameter, not by raising.
 			// A null or empty message counts as success. Any other text becomes a
 			// DalrazoException tagged with the procedure name, with no inner exception.
@@ -165,7 +165,7 @@ namespace Dalrazo.Bd
 			// The delivery date and quantity arguments come before the warehouse here. That order
 			// differs from MODIFICA_GGOFELIN and must match the parameter list of the overload
 			// being called.
-			Cs_b2x_pkg.MODIFICA_GGPEDLIN(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_n_lin, p_culture_info, p_obser, p_obser_ant, p_obser_mod, p_gaart_cod, p_gaart_cod_ant, p_gaart_cod_mod, p_descrip, p_descrip_ant, p_descrip_mod, p_f_entrprev, p_f_entrprev_ant, p_f_entrprev_mod, p_c_uni1, p_c_uni1_ant, p_c_uni1_mod, p_pr_precio, p_pr_precio_ant, p_pr_precio_mod, p_gaalmnom_cod, p_gaalmnom_cod_ant, p_gaalmnom_cod_mod, p_pj_dtomed, p_pj_dtomed_ant, p_pj_dtomed_mod, out p_mensaje_error, (Funcion.Config)null);
+			Cs_b2x_pkg.MODIFICA_GGPEDLIN(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_n_lin, p_culture_info, p_obser, p_obser_ant, p_obser_mod, p_gaart_cod, p_gaart_cod_ant, p_gaart_cod_mod, p_descrip, p_descrip_ant, p_descrip_mod, p_f_entrprev, p_f_entrprev_ant, p_f_entrprev_mod, p_c_uni1, p_c_uni1_ant, p_c_uni1_mod, p_pr_precio, p_pr_precio_ant, p_pr_precio_mod, p_gaalmnom_cod, p_gaalmnom_cod_ant, p_gaalmnom_cod_mod, p_pj_dtomed, p_pj_dtomed_ant, p_pj_dtomed_mod, out p_mensaje_error, null);
 			// An empty string is treated the same as null, so the procedure can signal success
 			// with either.
 			if (!string.IsNullOrEmpty(p_mensaje_error))
@@ -252,7 +252,7 @@ namespace Dalrazo.Bd
 			string p_mensaje_error;
 			// The config is always null on this path. Callers needing a specific config must use
 			// the overload with the out parameter.
-			Cs_b2x_pkg.MODIFICA_OFECAB(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe, p_n_revision, p_culture_info, p_ggestado_cod, p_ggestado_cod_ant, p_ggestado_cod_mod, p_su_ref_ofe, p_su_ref_ofe_ant, p_su_ref_ofe_mod, p_comentario, p_comentario_ant, p_comentario_mod, p_portpag, p_portpag_ant, p_portpag_mod, out p_mensaje_error, (Funcion.Config)null);
+			Cs_b2x_pkg.MODIFICA_OFECAB(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe, p_n_revision, p_culture_info, p_ggestado_cod, p_ggestado_cod_ant, p_ggestado_cod_mod, p_su_ref_ofe, p_su_ref_ofe_ant, p_su_ref_ofe_mod, p_comentario, p_comentario_ant, p_comentario_mod, p_portpag, p_portpag_ant, p_portpag_mod, out p_mensaje_error, null);
 			// Any non-empty message aborts the caller with an exception. The surrounding
 			// transaction is left open, and its rollback is up to the caller.
 			if (!string.IsNullOrEmpty(p_mensaje_error))
@@ -347,7 +347,7 @@ namespace Dalrazo.Bd
 			// exception.
 			string p_mensaje_error;
 			// All values are forwarded unchanged, and the config is left null.
-			Cs_b2x_pkg.MODIFICA_PEDCAB(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_culture_info, p_ggestado_cod, p_ggestado_cod_ant, p_ggestado_cod_mod, p_ggmenvio_cod, p_ggmenvio_cod_ant, p_ggmenvio_cod_mod, p_portpag, p_portpag_ant, p_portpag_mod, p_atte, p_atte_ant, p_atte_mod, p_su_ref_ped, p_su_ref_ped_ant, p_su_ref_ped_mod, p_comentario, p_comentario_ant, p_comentario_mod, out p_mensaje_error, (Funcion.Config)null);
+			Cs_b2x_pkg.MODIFICA_PEDCAB(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_culture_info, p_ggestado_cod, p_ggestado_cod_ant, p_ggestado_cod_mod, p_ggmenvio_cod, p_ggmenvio_cod_ant, p_ggmenvio_cod_mod, p_portpag, p_portpag_ant, p_portpag_mod, p_atte, p_atte_ant, p_atte_mod, p_su_ref_ped, p_su_ref_ped_ant, p_su_ref_ped_mod, p_comentario, p_comentario_ant, p_comentario_mod, out p_mensaje_error, null);
 			// A null or empty message means success. Anything else throws, tagged with this
 			// procedure name.
 			if (!string.IsNullOrEmpty(p_mensaje_error))
@@ -407,7 +407,7 @@ namespace Dalrazo.Bd
 		{
 			// This overload always uses a null config.
 			string p_mensaje_error;
-			Cs_b2x_pkg.MODIF_OFELIN_CARRITO(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggclipr_cod, p_n_item, p_c_uni1, p_c_uni1_ant, p_c_uni1_mod, p_culture_info, out p_mensaje_error, (Funcion.Config)null);
+			Cs_b2x_pkg.MODIF_OFELIN_CARRITO(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggclipr_cod, p_n_item, p_c_uni1, p_c_uni1_ant, p_c_uni1_mod, p_culture_info, out p_mensaje_error, null);
 			// A non-empty message from the procedure is turned into an exception.
 			if (!string.IsNullOrEmpty(p_mensaje_error))
 				throw new DalrazoException(p_mensaje_error, "CS_B2X_PKG.MODIF_OFELIN_CARRITO");
@@ -468,7 +468,7 @@ namespace Dalrazo.Bd
 		{
 			// The message exists here only to decide whether to throw.
 			string p_mensaje_error;
-			Cs_b2x_pkg.RECHAZA_OFERTA(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe, p_n_revision, p_motivo_cod, p_comentario, p_culture_info, out p_mensaje_error, (Funcion.Config)null);
+			Cs_b2x_pkg.RECHAZA_OFERTA(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe, p_n_revision, p_motivo_cod, p_comentario, p_culture_info, out p_mensaje_error, null);
 			// The rejection counts as failed whenever the procedure returns any non-empty message.
 			if (!string.IsNullOrEmpty(p_mensaje_error))
 				throw new DalrazoException(p_mensaje_error, "CS_B2X_PKG.RECHAZA_OFERTA");
