@@ -30,7 +30,7 @@ namespace Dalrazo.Bd
          var cnn = p_transaccion.Connection; // Conexión
          
          // Obtenemos el objeto creador de la llamada
-         __DAME_ALMACENES_VVV o;
+         __DAME_ALMACENES_VVV funcion;
          
          // Loading the call object and invoking it are wrapped separately so both kinds of failure
          // carry the routine name, with the original exception kept as the inner exception.
@@ -38,7 +38,7 @@ namespace Dalrazo.Bd
          {
             // Passing a null config leaves the choice of defaults to Funcion.Crear; the caller's
             // config is only forwarded, never changed here.
-            o = Funcion.Crear<__DAME_ALMACENES_VVV>(cnn, _p_config); // Cargamos la fución
+            funcion = Funcion.Crear<__DAME_ALMACENES_VVV>(cnn, _p_config); // Cargamos la fución
          }
          catch (Exception e)
          {
@@ -48,14 +48,14 @@ namespace Dalrazo.Bd
          
          // The sequence is declared outside the try block because it is assigned inside it and
          // returned after it.
-         IEnumerable<IDAME_ALMACENES> r;
+         IEnumerable<IDAME_ALMACENES> retorno;
          
          try
          {
             // Arguments must follow the routine's parameter order, since they are passed by
             // position; swapping two string arguments still compiles but sends the values to the
             // wrong parameters.
-            r = o.Invoke(p_transaccion, p_empgrupo_cod, p_culture_info, p_opciones);
+            retorno = funcion.Invoke(p_transaccion, p_empgrupo_cod, p_culture_info, p_opciones);
          }
          catch (Exception e)
          {
@@ -66,7 +66,7 @@ namespace Dalrazo.Bd
          // Only errors raised while Invoke runs are wrapped; if the sequence is read later, errors
          // raised while the caller enumerates it fall outside these try blocks and reach the
          // caller unwrapped.
-         return r;
+         return retorno;
       }
 
       
@@ -108,13 +108,13 @@ namespace Dalrazo.Bd
          var cnn = p_transaccion.Connection; // Conexión
          
          // Obtenemos el objeto creador de la llamada
-         __DAME_CAB_CARRITO_VVVNVoVoVoNoNoNoNoVoN o;
+         __DAME_CAB_CARRITO_VVVNVoVoVoNoNoNoNoVoN funcion;
          
          try
          {
             // If the call object cannot be created, the method throws before any out value is
             // assigned, so the caller never sees partial totals.
-            o = Funcion.Crear<__DAME_CAB_CARRITO_VVVNVoVoVoNoNoNoNoVoN>(cnn, _p_config); // Cargamos la fución
+            funcion = Funcion.Crear<__DAME_CAB_CARRITO_VVVNVoVoVoNoNoNoNoVoN>(cnn, _p_config); // Cargamos la fución
          }
          catch (Exception e)
          {
@@ -127,7 +127,7 @@ namespace Dalrazo.Bd
             // All eight outputs are filled by this single call, in the same order as the routine's
             // output parameters; each amount may come back null, so callers must not assume a zero
             // total.
-            o.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggclipr_cod, p_culture_info, out monedas_cod, out monedas_des, out importe_lineas, out importe_dto, out importe_total, out importe_impuesto, out monedas_iso, out importe_rec);
+            funcion.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggclipr_cod, p_culture_info, out monedas_cod, out monedas_des, out importe_lineas, out importe_dto, out importe_total, out importe_impuesto, out monedas_iso, out importe_rec);
          }
          catch (Exception e)
          {
@@ -166,13 +166,13 @@ namespace Dalrazo.Bd
          var cnn = p_transaccion.Connection; // Conexión
          
          // Obtenemos el objeto creador de la llamada
-         __DAME_CAPITULOS_VVVVNNVV o;
+         __DAME_CAPITULOS_VVVVNNVV funcion;
          
          try
          {
             // A failure to load the routine is reported under the routine's name rather than as a
             // generic data error.
-            o = Funcion.Crear<__DAME_CAPITULOS_VVVVNNVV>(cnn, _p_config); // Cargamos la fución
+            funcion = Funcion.Crear<__DAME_CAPITULOS_VVVVNNVV>(cnn, _p_config); // Cargamos la fución
          }
          catch (Exception e)
          {
@@ -180,13 +180,13 @@ namespace Dalrazo.Bd
             throw new DalrazoException(e.Message, "CS_B2X_PKG.DAME_CAPITULOS", e);
          }
          
-         IEnumerable<IDAME_CAPITULOS> r;
+         IEnumerable<IDAME_CAPITULOS> retorno;
          
          try
          {
             // The offer number and the revision are nullable and are passed through unchanged;
             // whatever the routine does with a null is decided in the database, not here.
-            r = o.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe, p_n_revision, p_culture_info, p_opciones);
+            retorno = funcion.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe, p_n_revision, p_culture_info, p_opciones);
          }
          catch (Exception e)
          {
@@ -195,7 +195,7 @@ namespace Dalrazo.Bd
          }
          
          // The sequence goes back as returned by Invoke, with no copy or filtering in this layer.
-         return r;
+         return retorno;
       }
 
       
@@ -215,13 +215,13 @@ namespace Dalrazo.Bd
          var cnn = p_transaccion.Connection; // Conexión
          
          // Obtenemos el objeto creador de la llamada
-         __DAME_CFESTADOS_VV o;
+         __DAME_CFESTADOS_VV funcion;
          
          try
          {
             // Creation errors are wrapped with the routine name, and the inner exception keeps the
             // details.
-            o = Funcion.Crear<__DAME_CFESTADOS_VV>(cnn, _p_config); // Cargamos la fución
+            funcion = Funcion.Crear<__DAME_CFESTADOS_VV>(cnn, _p_config); // Cargamos la fución
          }
          catch (Exception e)
          {
@@ -229,13 +229,13 @@ namespace Dalrazo.Bd
             throw new DalrazoException(e.Message, "CS_B2X_PKG.DAME_CFESTADOS", e);
          }
          
-         IEnumerable<IDAME_CFESTADOS> r;
+         IEnumerable<IDAME_CFESTADOS> retorno;
          
          try
          {
             // The routine takes only two arguments beyond the transaction; the order is culture
             // first, then options.
-            r = o.Invoke(p_transaccion, p_culture_info, p_opciones);
+            retorno = funcion.Invoke(p_transaccion, p_culture_info, p_opciones);
          }
          catch (Exception e)
          {
@@ -243,7 +243,7 @@ namespace Dalrazo.Bd
             throw new DalrazoException(e.Message, "CS_B2X_PKG.DAME_CFESTADOS", e);
          }
          
-         return r;
+         return retorno;
       }
 
       
@@ -268,13 +268,13 @@ namespace Dalrazo.Bd
          var cnn = p_transaccion.Connection; // Conexión
          
          // Obtenemos el objeto creador de la llamada
-         __DAME_CLASIFART_VVVVV o;
+         __DAME_CLASIFART_VVVVV funcion;
          
          try
          {
             // Creating the call object is kept apart from running it, so the wrapped message shows
             // which of the two steps failed through its inner exception.
-            o = Funcion.Crear<__DAME_CLASIFART_VVVVV>(cnn, _p_config); // Cargamos la fución
+            funcion = Funcion.Crear<__DAME_CLASIFART_VVVVV>(cnn, _p_config); // Cargamos la fución
          }
          catch (Exception e)
          {
@@ -282,13 +282,13 @@ namespace Dalrazo.Bd
             throw new DalrazoException(e.Message, "CS_B2X_PKG.DAME_CLASIFART", e);
          }
          
-         IEnumerable<IDAME_CLASIFART> r;
+         IEnumerable<IDAME_CLASIFART> retorno;
          
          try
          {
             // The classification list is passed as a single string rather than a collection; the
             // documented limit is 50 characters and the routine parses it.
-            r = o.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_lista_gaclasif, p_culture_info, p_opciones);
+            retorno = funcion.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_lista_gaclasif, p_culture_info, p_opciones);
          }
          catch (Exception e)
          {
@@ -296,7 +296,7 @@ namespace Dalrazo.Bd
             throw new DalrazoException(e.Message, "CS_B2X_PKG.DAME_CLASIFART", e);
          }
          
-         return r;
+         return retorno;
       }
 
       
@@ -325,12 +325,12 @@ namespace Dalrazo.Bd
          var cnn = p_transaccion.Connection; // Conexión
          
          // Obtenemos el objeto creador de la llamada
-         __DAME_CLASIFART_CONT_P_VVVVVVV o;
+         __DAME_CLASIFART_CONT_P_VVVVVVV funcion;
          
          try
          {
             // The call object for this routine is created on the transaction's own connection.
-            o = Funcion.Crear<__DAME_CLASIFART_CONT_P_VVVVVVV>(cnn, _p_config); // Cargamos la fución
+            funcion = Funcion.Crear<__DAME_CLASIFART_CONT_P_VVVVVVV>(cnn, _p_config); // Cargamos la fución
          }
          catch (Exception e)
          {
@@ -338,14 +338,14 @@ namespace Dalrazo.Bd
             throw new DalrazoException(e.Message, "CS_B2X_PKG.DAME_CLASIFART_CONT_P", e);
          }
          
-         IEnumerable<IDAME_CLASIFART_CONT_P> r;
+         IEnumerable<IDAME_CLASIFART_CONT_P> retorno;
          
          try
          {
             // The field argument has a documented limit of 1000 characters and the category filter
             // a limit of 200; these limits are not checked here, so a longer value only fails when
             // the routine runs and comes back wrapped with its name.
-            r = o.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_campo, p_lista_gaclasif, p_filtro_clasifcat, p_culture_info, p_opciones);
+            retorno = funcion.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_campo, p_lista_gaclasif, p_filtro_clasifcat, p_culture_info, p_opciones);
          }
          catch (Exception e)
          {
@@ -353,7 +353,7 @@ namespace Dalrazo.Bd
             throw new DalrazoException(e.Message, "CS_B2X_PKG.DAME_CLASIFART_CONT_P", e);
          }
          
-         return r;
+         return retorno;
       }
 
       
@@ -374,13 +374,13 @@ namespace Dalrazo.Bd
          var cnn = p_transaccion.Connection; // Conexión
          
          // Obtenemos el objeto creador de la llamada
-         __DAME_CONDICION_VVV o;
+         __DAME_CONDICION_VVV funcion;
          
          try
          {
             // A failure at this step means the routine could not be reached, not that the account
             // has no conditions.
-            o = Funcion.Crear<__DAME_CONDICION_VVV>(cnn, _p_config); // Cargamos la fución
+            funcion = Funcion.Crear<__DAME_CONDICION_VVV>(cnn, _p_config); // Cargamos la fución
          }
          catch (Exception e)
          {
@@ -388,13 +388,13 @@ namespace Dalrazo.Bd
             throw new DalrazoException(e.Message, "CS_B2X_PKG.DAME_CONDICION", e);
          }
          
-         IEnumerable<IDAME_CONDICION> r;
+         IEnumerable<IDAME_CONDICION> retorno;
          
          try
          {
             // The conditions are keyed only by the account code; no group or company code is
             // passed.
-            r = o.Invoke(p_transaccion, p_rsocial_cod, p_culture_info, p_opciones);
+            retorno = funcion.Invoke(p_transaccion, p_rsocial_cod, p_culture_info, p_opciones);
          }
          catch (Exception e)
          {
@@ -402,7 +402,7 @@ namespace Dalrazo.Bd
             throw new DalrazoException(e.Message, "CS_B2X_PKG.DAME_CONDICION", e);
          }
          
-         return r;
+         return retorno;
       }
 
       
@@ -441,13 +441,13 @@ namespace Dalrazo.Bd
          var cnn = p_transaccion.Connection; // Conexión
          
          // Obtenemos el objeto creador de la llamada
-         __DAME_CONSUMOS_VVVNNDDVVDNV o;
+         __DAME_CONSUMOS_VVVNNDDVVDNV funcion;
          
          try
          {
             // This routine has the longest argument list in the file, so a wrong position is the
             // most likely mistake here.
-            o = Funcion.Crear<__DAME_CONSUMOS_VVVNNDDVVDNV>(cnn, _p_config); // Cargamos la fución
+            funcion = Funcion.Crear<__DAME_CONSUMOS_VVVNNDDVVDNV>(cnn, _p_config); // Cargamos la fución
          }
          catch (Exception e)
          {
@@ -455,13 +455,13 @@ namespace Dalrazo.Bd
             throw new DalrazoException(e.Message, "CS_B2X_PKG.DAME_CONSUMOS", e);
          }
          
-         IEnumerable<IDAME_CONSUMOS> r;
+         IEnumerable<IDAME_CONSUMOS> retorno;
          
          try
          {
             // Both date bounds and the availability date and quantity are nullable and are
             // forwarded as they are; the database decides how an open bound is treated.
-            r = o.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggclipr_cod, p_gvagente_cod, p_f_cons_des, p_f_cons_has, p_tipo_imagen, p_culture_info, p_fecha_c_dis, p_cant_c_dis, p_opciones);
+            retorno = funcion.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggclipr_cod, p_gvagente_cod, p_f_cons_des, p_f_cons_has, p_tipo_imagen, p_culture_info, p_fecha_c_dis, p_cant_c_dis, p_opciones);
          }
          catch (Exception e)
          {
@@ -469,7 +469,7 @@ namespace Dalrazo.Bd
             throw new DalrazoException(e.Message, "CS_B2X_PKG.DAME_CONSUMOS", e);
          }
          
-         return r;
+         return retorno;
       }
 
       
@@ -504,13 +504,13 @@ namespace Dalrazo.Bd
          var cnn = p_transaccion.Connection; // Conexión
          
          // Obtenemos el objeto creador de la llamada
-         __DAME_CONSUMO_ANUAL_VVVNVDoNoNoV o;
+         __DAME_CONSUMO_ANUAL_VVVNVDoNoNoV funcion;
          
          try
          {
             // If creation fails, the out parameters are left unassigned and the exception reaches
             // the caller before any of them can be read.
-            o = Funcion.Crear<__DAME_CONSUMO_ANUAL_VVVNVDoNoNoV>(cnn, _p_config); // Cargamos la fución
+            funcion = Funcion.Crear<__DAME_CONSUMO_ANUAL_VVVNVDoNoNoV>(cnn, _p_config); // Cargamos la fución
          }
          catch (Exception e)
          {
@@ -522,7 +522,7 @@ namespace Dalrazo.Bd
          {
             // The quantity, the client percentage and the image are all set by this one call; the
             // two amounts are nullable, so a missing value arrives as null rather than zero.
-            o.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggclipr_cod, p_gaart_cod, p_fecha, out p_cantidad, out p_porcen_cli, out p_imagen);
+            funcion.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggclipr_cod, p_gaart_cod, p_fecha, out p_cantidad, out p_porcen_cli, out p_imagen);
          }
          catch (Exception e)
          {
@@ -557,12 +557,12 @@ namespace Dalrazo.Bd
          var cnn = p_transaccion.Connection; // Conexión
          
          // Obtenemos el objeto creador de la llamada
-         __DAME_CONSUMO_MESES_VVVNVDN o;
+         __DAME_CONSUMO_MESES_VVVNVDN funcion;
          
          try
          {
             // The call object is loaded on the connection of the caller's transaction.
-            o = Funcion.Crear<__DAME_CONSUMO_MESES_VVVNVDN>(cnn, _p_config); // Cargamos la fución
+            funcion = Funcion.Crear<__DAME_CONSUMO_MESES_VVVNVDN>(cnn, _p_config); // Cargamos la fución
          }
          catch (Exception e)
          {
@@ -570,13 +570,13 @@ namespace Dalrazo.Bd
             throw new DalrazoException(e.Message, "CS_B2X_PKG.DAME_CONSUMO_MESES", e);
          }
          
-         IEnumerable<IDAME_CONSUMO_MESES> r;
+         IEnumerable<IDAME_CONSUMO_MESES> retorno;
          
          try
          {
             // The month count is passed as a decimal even though it counts months; values with a
             // fractional part reach the routine without any rounding in this layer.
-            r = o.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggclipr_cod, p_gaart_cod, p_fecha, p_meses);
+            retorno = funcion.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggclipr_cod, p_gaart_cod, p_fecha, p_meses);
          }
          catch (Exception e)
          {
@@ -584,7 +584,7 @@ namespace Dalrazo.Bd
             throw new DalrazoException(e.Message, "CS_B2X_PKG.DAME_CONSUMO_MESES", e);
          }
          
-         return r;
+         return retorno;
       }
 
       
@@ -613,13 +613,13 @@ namespace Dalrazo.Bd
          var cnn = p_transaccion.Connection; // Conexión
          
          // Obtenemos el objeto creador de la llamada
-         __DAME_DETALLE_FACTURA_VVVVNVV o;
+         __DAME_DETALLE_FACTURA_VVVVNVV funcion;
          
          try
          {
             // Invoice lines are looked up in the caller's transaction, so an invoice created
             // earlier in that transaction can be found.
-            o = Funcion.Crear<__DAME_DETALLE_FACTURA_VVVVNVV>(cnn, _p_config); // Cargamos la fución
+            funcion = Funcion.Crear<__DAME_DETALLE_FACTURA_VVVVNVV>(cnn, _p_config); // Cargamos la fución
          }
          catch (Exception e)
          {
@@ -627,13 +627,13 @@ namespace Dalrazo.Bd
             throw new DalrazoException(e.Message, "CS_B2X_PKG.DAME_DETALLE_FACTURA", e);
          }
          
-         IEnumerable<IDAME_DETALLE_FACTURA> r;
+         IEnumerable<IDAME_DETALLE_FACTURA> retorno;
          
          try
          {
             // The invoice is identified by book, type and number together; a null number is
             // forwarded as it is.
-            r = o.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_cfivalibro_cod, p_factutipo_cod, p_n_factura, p_culture_info, p_opciones);
+            retorno = funcion.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_cfivalibro_cod, p_factutipo_cod, p_n_factura, p_culture_info, p_opciones);
          }
          catch (Exception e)
          {
@@ -641,7 +641,7 @@ namespace Dalrazo.Bd
             throw new DalrazoException(e.Message, "CS_B2X_PKG.DAME_DETALLE_FACTURA", e);
          }
          
-         return r;
+         return retorno;
       }
 
       
@@ -674,13 +674,13 @@ namespace Dalrazo.Bd
          var cnn = p_transaccion.Connection; // Conexión
          
          // Obtenemos el objeto creador de la llamada
-         __DAME_DTOS_PIE_VVVVVNNVV o;
+         __DAME_DTOS_PIE_VVVVVNNVV funcion;
          
          try
          {
             // The same routine serves several kinds of document, selected by the table and type
             // codes, so both must match the document number and revision.
-            o = Funcion.Crear<__DAME_DTOS_PIE_VVVVVNNVV>(cnn, _p_config); // Cargamos la fución
+            funcion = Funcion.Crear<__DAME_DTOS_PIE_VVVVVNNVV>(cnn, _p_config); // Cargamos la fución
          }
          catch (Exception e)
          {
@@ -688,13 +688,13 @@ namespace Dalrazo.Bd
             throw new DalrazoException(e.Message, "CS_B2X_PKG.DAME_DTOS_PIE", e);
          }
          
-         IEnumerable<IDAME_DTOS_PIE> r;
+         IEnumerable<IDAME_DTOS_PIE> retorno;
          
          try
          {
             // The document number and the revision follow the three code arguments, in the same
             // order as the routine's parameters.
-            r = o.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_tabla, p_ggxxxtip_cod, p_n_docum, p_n_revision, p_culture_info, p_opciones);
+            retorno = funcion.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_tabla, p_ggxxxtip_cod, p_n_docum, p_n_revision, p_culture_info, p_opciones);
          }
          catch (Exception e)
          {
@@ -702,7 +702,7 @@ namespace Dalrazo.Bd
             throw new DalrazoException(e.Message, "CS_B2X_PKG.DAME_DTOS_PIE", e);
          }
          
-         return r;
+         return retorno;
       }
 
       
@@ -723,13 +723,13 @@ namespace Dalrazo.Bd
          var cnn = p_transaccion.Connection; // Conexión
          
          // Obtenemos el objeto creador de la llamada
-         __DAME_EMPRESA_VVV o;
+         __DAME_EMPRESA_VVV funcion;
          
          try
          {
             // The company lookup is wrapped with the routine name like every other call in this
             // class.
-            o = Funcion.Crear<__DAME_EMPRESA_VVV>(cnn, _p_config); // Cargamos la fución
+            funcion = Funcion.Crear<__DAME_EMPRESA_VVV>(cnn, _p_config); // Cargamos la fución
          }
          catch (Exception e)
          {
@@ -737,13 +737,13 @@ namespace Dalrazo.Bd
             throw new DalrazoException(e.Message, "CS_B2X_PKG.DAME_EMPRESA", e);
          }
          
-         IEnumerable<IDAME_EMPRESA> r;
+         IEnumerable<IDAME_EMPRESA> retorno;
          
          try
          {
             // The options come before the group code in this routine's signature, unlike most
             // routines here where the group code comes first; the order must be kept.
-            r = o.Invoke(p_transaccion, p_usrnom_cod, p_opciones, p_empgrupo_cod);
+            retorno = funcion.Invoke(p_transaccion, p_usrnom_cod, p_opciones, p_empgrupo_cod);
          }
          catch (Exception e)
          {
@@ -751,7 +751,7 @@ namespace Dalrazo.Bd
             throw new DalrazoException(e.Message, "CS_B2X_PKG.DAME_EMPRESA", e);
          }
          
-         return r;
+         return retorno;
       }
 
       
@@ -774,12 +774,12 @@ namespace Dalrazo.Bd
          var cnn = p_transaccion.Connection; // Conexión
          
          // Obtenemos el objeto creador de la llamada
-         __DAME_ESTADOS_VVVV o;
+         __DAME_ESTADOS_VVVV funcion;
          
          try
          {
             // The states of a document are loaded on the caller's connection.
-            o = Funcion.Crear<__DAME_ESTADOS_VVVV>(cnn, _p_config); // Cargamos la fución
+            funcion = Funcion.Crear<__DAME_ESTADOS_VVVV>(cnn, _p_config); // Cargamos la fución
          }
          catch (Exception e)
          {
@@ -787,13 +787,13 @@ namespace Dalrazo.Bd
             throw new DalrazoException(e.Message, "CS_B2X_PKG.DAME_ESTADOS", e);
          }
          
-         IEnumerable<IDAME_ESTADOS> r;
+         IEnumerable<IDAME_ESTADOS> retorno;
          
          try
          {
             // The document type here has a documented limit of 10 characters, wider than the 4
             // used for the same kind of argument elsewhere, and it is passed as given.
-            r = o.Invoke(p_transaccion, p_tip_vc, p_docum, p_culture_info, p_opciones);
+            retorno = funcion.Invoke(p_transaccion, p_tip_vc, p_docum, p_culture_info, p_opciones);
          }
          catch (Exception e)
          {
@@ -801,7 +801,7 @@ namespace Dalrazo.Bd
             throw new DalrazoException(e.Message, "CS_B2X_PKG.DAME_ESTADOS", e);
          }
          
-         return r;
+         return retorno;
       }
 
       
@@ -825,12 +825,12 @@ namespace Dalrazo.Bd
          var cnn = p_transaccion.Connection; // Conexión
          
          // Obtenemos el objeto creador de la llamada
-         __DAME_ESTADOS_PERM_VVVVV o;
+         __DAME_ESTADOS_PERM_VVVVV funcion;
          
          try
          {
             // Creation failures are reported under the name of this routine.
-            o = Funcion.Crear<__DAME_ESTADOS_PERM_VVVVV>(cnn, _p_config); // Cargamos la fución
+            funcion = Funcion.Crear<__DAME_ESTADOS_PERM_VVVVV>(cnn, _p_config); // Cargamos la fución
          }
          catch (Exception e)
          {
@@ -838,13 +838,13 @@ namespace Dalrazo.Bd
             throw new DalrazoException(e.Message, "CS_B2X_PKG.DAME_ESTADOS_PERM", e);
          }
          
-         IEnumerable<IDAME_ESTADOS_PERM> r;
+         IEnumerable<IDAME_ESTADOS_PERM> retorno;
          
          try
          {
             // Only group, company, type, culture and options decide which states come back; no
             // user is passed from this layer.
-            r = o.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_culture_info, p_opciones);
+            retorno = funcion.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_culture_info, p_opciones);
          }
          catch (Exception e)
          {
@@ -852,7 +852,7 @@ namespace Dalrazo.Bd
             throw new DalrazoException(e.Message, "CS_B2X_PKG.DAME_ESTADOS_PERM", e);
          }
          
-         return r;
+         return retorno;
       }
 
       
@@ -879,13 +879,13 @@ namespace Dalrazo.Bd
          var cnn = p_transaccion.Connection; // Conexión
          
          // Obtenemos el objeto creador de la llamada
-         __DAME_FACTURAS_CONS_VVVNDN o;
+         __DAME_FACTURAS_CONS_VVVNDN funcion;
          
          try
          {
             // The invoice query shares its argument shape with the monthly consumption query,
             // apart from the article code.
-            o = Funcion.Crear<__DAME_FACTURAS_CONS_VVVNDN>(cnn, _p_config); // Cargamos la fución
+            funcion = Funcion.Crear<__DAME_FACTURAS_CONS_VVVNDN>(cnn, _p_config); // Cargamos la fución
          }
          catch (Exception e)
          {
@@ -893,13 +893,13 @@ namespace Dalrazo.Bd
             throw new DalrazoException(e.Message, "CS_B2X_PKG.DAME_FACTURAS_CONS", e);
          }
          
-         IEnumerable<IDAME_FACTURAS_CONS> r;
+         IEnumerable<IDAME_FACTURAS_CONS> retorno;
          
          try
          {
             // The months are passed as a decimal and the date as a nullable value, both without
             // checks, so the period is worked out entirely in the routine.
-            r = o.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggclipr_cod, p_fecha, p_meses);
+            retorno = funcion.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggclipr_cod, p_fecha, p_meses);
          }
          catch (Exception e)
          {
@@ -907,7 +907,7 @@ namespace Dalrazo.Bd
             throw new DalrazoException(e.Message, "CS_B2X_PKG.DAME_FACTURAS_CONS", e);
          }
          
-         return r;
+         return retorno;
       }
 
       
@@ -925,12 +925,12 @@ namespace Dalrazo.Bd
          var cnn = p_transaccion.Connection; // Conexión
          
          // Obtenemos el objeto creador de la llamada
-         __DAME_FPAGO_VV o;
+         __DAME_FPAGO_VV funcion;
          
          try
          {
             // The payment method list takes only culture and options.
-            o = Funcion.Crear<__DAME_FPAGO_VV>(cnn, _p_config); // Cargamos la fución
+            funcion = Funcion.Crear<__DAME_FPAGO_VV>(cnn, _p_config); // Cargamos la fución
          }
          catch (Exception e)
          {
@@ -938,13 +938,13 @@ namespace Dalrazo.Bd
             throw new DalrazoException(e.Message, "CS_B2X_PKG.DAME_FPAGO", e);
          }
          
-         IEnumerable<IDAME_FPAGO> r;
+         IEnumerable<IDAME_FPAGO> retorno;
          
          try
          {
             // Errors while invoking are wrapped with the routine name; the original error stays as
             // the inner exception.
-            r = o.Invoke(p_transaccion, p_culture_info, p_opciones);
+            retorno = funcion.Invoke(p_transaccion, p_culture_info, p_opciones);
          }
          catch (Exception e)
          {
@@ -952,7 +952,7 @@ namespace Dalrazo.Bd
             throw new DalrazoException(e.Message, "CS_B2X_PKG.DAME_FPAGO", e);
          }
          
-         return r;
+         return retorno;
       }
 
       
@@ -985,12 +985,12 @@ namespace Dalrazo.Bd
          var cnn = p_transaccion.Connection; // Conexión
          
          // Obtenemos el objeto creador de la llamada
-         __DAME_GAART_ACCES_VVVNVVDNV o;
+         __DAME_GAART_ACCES_VVVNVVDNV funcion;
          
          try
          {
             // Accessories are read on the caller's transaction like the other article queries.
-            o = Funcion.Crear<__DAME_GAART_ACCES_VVVNVVDNV>(cnn, _p_config); // Cargamos la fución
+            funcion = Funcion.Crear<__DAME_GAART_ACCES_VVVNVVDNV>(cnn, _p_config); // Cargamos la fución
          }
          catch (Exception e)
          {
@@ -998,13 +998,13 @@ namespace Dalrazo.Bd
             throw new DalrazoException(e.Message, "CS_B2X_PKG.DAME_GAART_ACCES", e);
          }
          
-         IEnumerable<IDAME_GAART_ACCES> r;
+         IEnumerable<IDAME_GAART_ACCES> retorno;
          
          try
          {
             // The origin article code has a documented limit of 18 characters; the client, date
             // and quantity are nullable and forwarded unchanged.
-            r = o.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggclipr_cod, p_gaart_ori, p_culture_info, p_fecha_c_dis, p_cant_c_dis, p_opciones);
+            retorno = funcion.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggclipr_cod, p_gaart_ori, p_culture_info, p_fecha_c_dis, p_cant_c_dis, p_opciones);
          }
          catch (Exception e)
          {
@@ -1012,7 +1012,7 @@ namespace Dalrazo.Bd
             throw new DalrazoException(e.Message, "CS_B2X_PKG.DAME_GAART_ACCES", e);
          }
          
-         return r;
+         return retorno;
       }
 
       
@@ -1039,12 +1039,12 @@ namespace Dalrazo.Bd
          var cnn = p_transaccion.Connection; // Conexión
          
          // Obtenemos el objeto creador de la llamada
-         __DAME_GAART_IMAGEN_VVVVVV o;
+         __DAME_GAART_IMAGEN_VVVVVV funcion;
          
          try
          {
             // The image lookup creates its call object on the transaction's connection.
-            o = Funcion.Crear<__DAME_GAART_IMAGEN_VVVVVV>(cnn, _p_config); // Cargamos la fución
+            funcion = Funcion.Crear<__DAME_GAART_IMAGEN_VVVVVV>(cnn, _p_config); // Cargamos la fución
          }
          catch (Exception e)
          {
@@ -1052,12 +1052,12 @@ namespace Dalrazo.Bd
             throw new DalrazoException(e.Message, "CS_B2X_PKG.DAME_GAART_IMAGEN", e);
          }
          
-         IEnumerable<IDAME_GAART_IMAGEN> r;
+         IEnumerable<IDAME_GAART_IMAGEN> retorno;
          
          try
          {
             // The image type comes before the culture, as the routine's parameter order requires.
-            r = o.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_gaart_cod, p_tip_imagen, p_culture_info, p_opciones);
+            retorno = funcion.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_gaart_cod, p_tip_imagen, p_culture_info, p_opciones);
          }
          catch (Exception e)
          {
@@ -1065,7 +1065,7 @@ namespace Dalrazo.Bd
             throw new DalrazoException(e.Message, "CS_B2X_PKG.DAME_GAART_IMAGEN", e);
          }
          
-         return r;
+         return retorno;
       }
 
       
@@ -1100,12 +1100,12 @@ namespace Dalrazo.Bd
          var cnn = p_transaccion.Connection; // Conexión
          
          // Obtenemos el objeto creador de la llamada
-         __DAME_GAART_RELAC_VVVNVVVDNV o;
+         __DAME_GAART_RELAC_VVVNVVVDNV funcion;
          
          try
          {
             // Creation failures are wrapped with this routine's name.
-            o = Funcion.Crear<__DAME_GAART_RELAC_VVVNVVVDNV>(cnn, _p_config); // Cargamos la fución
+            funcion = Funcion.Crear<__DAME_GAART_RELAC_VVVNVVVDNV>(cnn, _p_config); // Cargamos la fución
          }
          catch (Exception e)
          {
@@ -1113,14 +1113,14 @@ namespace Dalrazo.Bd
             throw new DalrazoException(e.Message, "CS_B2X_PKG.DAME_GAART_RELAC", e);
          }
          
-         IEnumerable<IDAME_GAART_RELAC> r;
+         IEnumerable<IDAME_GAART_RELAC> retorno;
          
          try
          {
             // This call differs from the accessories call only by the image type inserted after
             // the origin article, so mixing up the two argument lists moves every later value one
             // position.
-            r = o.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggclipr_cod, p_gaart_ori, p_tip_imagen, p_culture_info, p_fecha_c_dis, p_cant_c_dis, p_opciones);
+            retorno = funcion.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggclipr_cod, p_gaart_ori, p_tip_imagen, p_culture_info, p_fecha_c_dis, p_cant_c_dis, p_opciones);
          }
          catch (Exception e)
          {
@@ -1128,7 +1128,7 @@ namespace Dalrazo.Bd
             throw new DalrazoException(e.Message, "CS_B2X_PKG.DAME_GAART_RELAC", e);
          }
          
-         return r;
+         return retorno;
       }
 
       
@@ -1151,12 +1151,12 @@ namespace Dalrazo.Bd
          var cnn = p_transaccion.Connection; // Conexión
          
          // Obtenemos el objeto creador de la llamada
-         __DAME_GACLASIFIL_VVVN o;
+         __DAME_GACLASIFIL_VVVN funcion;
          
          try
          {
             // The category lookup loads its call object on the caller's connection.
-            o = Funcion.Crear<__DAME_GACLASIFIL_VVVN>(cnn, _p_config); // Cargamos la fución
+            funcion = Funcion.Crear<__DAME_GACLASIFIL_VVVN>(cnn, _p_config); // Cargamos la fución
          }
          catch (Exception e)
          {
@@ -1164,13 +1164,13 @@ namespace Dalrazo.Bd
             throw new DalrazoException(e.Message, "CS_B2X_PKG.DAME_GACLASIFIL", e);
          }
          
-         IEnumerable<IDAME_GACLASIFIL> r;
+         IEnumerable<IDAME_GACLASIFIL> retorno;
          
          try
          {
             // The record count is a nullable decimal and is passed without checks, so any limit on
             // how many rows come back is applied by the routine.
-            r = o.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_culture_info, p_registros);
+            retorno = funcion.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_culture_info, p_registros);
          }
          catch (Exception e)
          {
@@ -1178,7 +1178,7 @@ namespace Dalrazo.Bd
             throw new DalrazoException(e.Message, "CS_B2X_PKG.DAME_GACLASIFIL", e);
          }
          
-         return r;
+         return retorno;
       }
 
       
@@ -1203,12 +1203,12 @@ namespace Dalrazo.Bd
          var cnn = p_transaccion.Connection; // Conexión
          
          // Obtenemos el objeto creador de la llamada
-         __DAME_GACLASIFPAD_VVVVV o;
+         __DAME_GACLASIFPAD_VVVVV funcion;
          
          try
          {
             // The call object is created before invoking, and each step is wrapped separately.
-            o = Funcion.Crear<__DAME_GACLASIFPAD_VVVVV>(cnn, _p_config); // Cargamos la fución
+            funcion = Funcion.Crear<__DAME_GACLASIFPAD_VVVVV>(cnn, _p_config); // Cargamos la fución
          }
          catch (Exception e)
          {
@@ -1216,13 +1216,13 @@ namespace Dalrazo.Bd
             throw new DalrazoException(e.Message, "CS_B2X_PKG.DAME_GACLASIFPAD", e);
          }
          
-         IEnumerable<IDAME_GACLASIFPAD> r;
+         IEnumerable<IDAME_GACLASIFPAD> retorno;
          
          try
          {
             // The field argument has a documented limit of 30 characters here, much shorter than
             // the 1000 allowed for the field argument of the classification content query.
-            r = o.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_culture_info, p_campo, p_opciones);
+            retorno = funcion.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_culture_info, p_campo, p_opciones);
          }
          catch (Exception e)
          {
@@ -1230,7 +1230,7 @@ namespace Dalrazo.Bd
             throw new DalrazoException(e.Message, "CS_B2X_PKG.DAME_GACLASIFPAD", e);
          }
          
-         return r;
+         return retorno;
       }
 
    }

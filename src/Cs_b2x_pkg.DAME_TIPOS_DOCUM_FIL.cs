@@ -37,11 +37,11 @@ namespace Dalrazo.Bd
 			// caller's transaction; a null transaction fails here with a plain
 			// NullReferenceException, before any wrapping into DalrazoException.
 			IDbConnection dbconnection = p_transaccion.Connection;
-			__DAME_TIPOS_DOCUM_FIL_VVVVVV import;
+			__DAME_TIPOS_DOCUM_FIL_VVVVVV funcion;
 			IEnumerable<IDAME_TIPOS_DOCUM_FIL> resultado;
 			try
 			{
-				import = Funcion.Crear<__DAME_TIPOS_DOCUM_FIL_VVVVVV>(dbconnection, _p_config);
+				funcion = Funcion.Crear<__DAME_TIPOS_DOCUM_FIL_VVVVVV>(dbconnection, _p_config);
 			}
 			catch (Exception ex)
 			{
@@ -53,7 +53,7 @@ namespace Dalrazo.Bd
 			{
 				// The result is returned as the call object yields it; this wrapper adds no
 				// filtering, copying or empty-result check.
-				resultado = import.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_docum, p_culture_info, p_opciones);
+				resultado = funcion.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_docum, p_culture_info, p_opciones);
 			}
 			catch (Exception ex)
 			{

@@ -38,10 +38,10 @@ namespace Dalrazo.Bd
 			// All work goes through the transaction's own connection; the routine never opens or
 			// closes a connection itself.
 			IDbConnection dbconnection = p_transaccion.Connection;
-			__FINALIZA_OFERTA_VVVVNNVoV import;
+			__FINALIZA_OFERTA_VVVVNNVoV funcion;
 			try
 			{
-				import = Funcion.Crear<__FINALIZA_OFERTA_VVVVNNVoV>(dbconnection, _p_config);
+				funcion = Funcion.Crear<__FINALIZA_OFERTA_VVVVNNVoV>(dbconnection, _p_config);
 			}
 			catch (Exception ex)
 			{
@@ -51,7 +51,7 @@ namespace Dalrazo.Bd
 			}
 			try
 			{
-				import.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe, p_n_revision, p_culture_info, out p_mensaje_error);
+				funcion.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe, p_n_revision, p_culture_info, out p_mensaje_error);
 			}
 			catch (Exception ex)
 			{

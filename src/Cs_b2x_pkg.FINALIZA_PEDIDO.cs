@@ -36,10 +36,10 @@ namespace Dalrazo.Bd
 			// The transaction supplies the connection, so committing or rolling back the close
 			// stays the caller's job.
 			IDbConnection dbconnection = p_transaccion.Connection;
-			__FINALIZA_PEDIDO_VVVVNVoV import;
+			__FINALIZA_PEDIDO_VVVVNVoV funcion;
 			try
 			{
-				import = Funcion.Crear<__FINALIZA_PEDIDO_VVVVNVoV>(dbconnection, _p_config);
+				funcion = Funcion.Crear<__FINALIZA_PEDIDO_VVVVNVoV>(dbconnection, _p_config);
 			}
 			catch (Exception ex)
 			{
@@ -49,7 +49,7 @@ namespace Dalrazo.Bd
 			}
 			try
 			{
-				import.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_culture_info, out p_mensaje_error);
+				funcion.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_culture_info, out p_mensaje_error);
 			}
 			catch (Exception ex)
 			{

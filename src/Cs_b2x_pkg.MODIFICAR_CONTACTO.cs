@@ -52,10 +52,10 @@ namespace Dalrazo.Bd
 			// Every field change for one contact is sent in a single call on the caller's
 			// transaction, so the caller's rollback undoes all of it.
 			IDbConnection dbconnection = p_transaccion.Connection;
-			__MODIFICAR_CONTACTO_VVNVVVVVVVVVVVoV import;
+			__MODIFICAR_CONTACTO_VVNVVVVVVVVVVVoV funcion;
 			try
 			{
-				import = Funcion.Crear<__MODIFICAR_CONTACTO_VVNVVVVVVVVVVVoV>(dbconnection, _p_config);
+				funcion = Funcion.Crear<__MODIFICAR_CONTACTO_VVNVVVVVVVVVVVoV>(dbconnection, _p_config);
 			}
 			catch (Exception ex)
 			{
@@ -64,7 +64,7 @@ namespace Dalrazo.Bd
 			}
 			try
 			{
-				import.Invoke(p_transaccion, p_empgrupo_cod, p_tip_vc, p_ggclipr_cod, p_culture_info, p_contactip_cod, p_nombre, p_nombre_ant, p_nombre_mod, p_telefono, p_telefono_ant, p_telefono_mod, p_mail, p_mail_ant, p_mail_mod, out p_mensaje_error);
+				funcion.Invoke(p_transaccion, p_empgrupo_cod, p_tip_vc, p_ggclipr_cod, p_culture_info, p_contactip_cod, p_nombre, p_nombre_ant, p_nombre_mod, p_telefono, p_telefono_ant, p_telefono_mod, p_mail, p_mail_ant, p_mail_mod, out p_mensaje_error);
 			}
 			catch (Exception ex)
 			{

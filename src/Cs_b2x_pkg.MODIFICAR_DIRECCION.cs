@@ -93,10 +93,10 @@ namespace Dalrazo.Bd
 		{
 			// The address update runs on the caller's transaction; nothing here commits it.
 			IDbConnection dbconnection = p_transaccion.Connection;
-			__MODIFICAR_DIRECCION_VVNVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVoV import;
+			__MODIFICAR_DIRECCION_VVNVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVoV funcion;
 			try
 			{
-				import = Funcion.Crear<__MODIFICAR_DIRECCION_VVNVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVoV>(dbconnection, _p_config);
+				funcion = Funcion.Crear<__MODIFICAR_DIRECCION_VVNVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVoV>(dbconnection, _p_config);
 			}
 			catch (Exception ex)
 			{
@@ -106,7 +106,7 @@ namespace Dalrazo.Bd
 			}
 			try
 			{
-				import.Invoke(p_transaccion, p_empgrupo_cod, p_tip_vc, p_ggclipr_cod, p_culture_info, p_tipo, p_rsocdir_cod, p_rsocdir_cod_ant, p_rsocdir_cod_mod, p_dir, p_dir_ant, p_dir_mod, p_cod_postal, p_cod_postal_ant, p_cod_postal_mod, p_poblac_cod, p_poblac_cod_ant, p_poblac_cod_mod, p_poblac_nom, p_poblac_nom_ant, p_poblac_nom_mod, p_provi_cod, p_provi_cod_ant, p_provi_cod_mod, p_paises_cod, p_paises_cod_ant, p_paises_cod_mod, p_telefono, p_telefono_ant, p_telefono_mod, p_email, p_email_ant, p_email_mod, p_telefax, p_telefax_ant, p_telefax_mod, out p_mensaje_error);
+				funcion.Invoke(p_transaccion, p_empgrupo_cod, p_tip_vc, p_ggclipr_cod, p_culture_info, p_tipo, p_rsocdir_cod, p_rsocdir_cod_ant, p_rsocdir_cod_mod, p_dir, p_dir_ant, p_dir_mod, p_cod_postal, p_cod_postal_ant, p_cod_postal_mod, p_poblac_cod, p_poblac_cod_ant, p_poblac_cod_mod, p_poblac_nom, p_poblac_nom_ant, p_poblac_nom_mod, p_provi_cod, p_provi_cod_ant, p_provi_cod_mod, p_paises_cod, p_paises_cod_ant, p_paises_cod_mod, p_telefono, p_telefono_ant, p_telefono_mod, p_email, p_email_ant, p_email_mod, p_telefax, p_telefax_ant, p_telefax_mod, out p_mensaje_error);
 			}
 			catch (Exception ex)
 			{

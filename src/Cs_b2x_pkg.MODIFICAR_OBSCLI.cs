@@ -40,10 +40,10 @@ namespace Dalrazo.Bd
 			// The connection comes from the transaction, so the observation change commits or
 			// rolls back with the caller's other work.
 			IDbConnection dbconnection = p_transaccion.Connection;
-			__MODIFICAR_OBSCLI_VVNVVVVVoV import;
+			__MODIFICAR_OBSCLI_VVNVVVVVoV funcion;
 			try
 			{
-				import = Funcion.Crear<__MODIFICAR_OBSCLI_VVNVVVVVoV>(dbconnection, _p_config);
+				funcion = Funcion.Crear<__MODIFICAR_OBSCLI_VVNVVVVVoV>(dbconnection, _p_config);
 			}
 			catch (Exception ex)
 			{
@@ -52,7 +52,7 @@ namespace Dalrazo.Bd
 			}
 			try
 			{
-				import.Invoke(p_transaccion, p_empgrupo_cod, p_tip_vc, p_ggclipr_cod, p_culture_info, p_ggobstip_cod, p_obser, p_obser_ant, p_obser_mod, out p_mensaje_error);
+				funcion.Invoke(p_transaccion, p_empgrupo_cod, p_tip_vc, p_ggclipr_cod, p_culture_info, p_ggobstip_cod, p_obser, p_obser_ant, p_obser_mod, out p_mensaje_error);
 			}
 			catch (Exception ex)
 			{

@@ -46,10 +46,10 @@ namespace Dalrazo.Bd
 			// Quote number, revision and chapter are nullable; a null is passed on to the database
 			// as is, with no check in this wrapper.
 			IDbConnection dbconnection = p_transaccion.Connection;
-			__MODIFICA_CAPITULO_VVVVNNNVVVVoV import;
+			__MODIFICA_CAPITULO_VVVVNNNVVVVoV funcion;
 			try
 			{
-				import = Funcion.Crear<__MODIFICA_CAPITULO_VVVVNNNVVVVoV>(dbconnection, _p_config);
+				funcion = Funcion.Crear<__MODIFICA_CAPITULO_VVVVNNNVVVVoV>(dbconnection, _p_config);
 			}
 			catch (Exception ex)
 			{
@@ -59,7 +59,7 @@ namespace Dalrazo.Bd
 			}
 			try
 			{
-				import.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe, p_n_revision, p_capitulo, p_culture_info, p_descrip, p_descrip_ant, p_descrip_mod, out p_mensaje_error);
+				funcion.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe, p_n_revision, p_capitulo, p_culture_info, p_descrip, p_descrip_ant, p_descrip_mod, out p_mensaje_error);
 			}
 			catch (Exception ex)
 			{

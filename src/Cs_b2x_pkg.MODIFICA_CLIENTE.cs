@@ -154,10 +154,10 @@ namespace Dalrazo.Bd
 			// This is the largest call in the package, and it runs as one unit on the caller's
 			// transaction, so a failure leaves the transaction for the caller to roll back.
 			IDbConnection dbconnection = p_transaccion.Connection;
-			__MODIFICA_CLIENTE_VVVNVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVNNVNNVNNVNNVVVVoV import;
+			__MODIFICA_CLIENTE_VVVNVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVNNVNNVNNVNNVVVVoV funcion;
 			try
 			{
-				import = Funcion.Crear<__MODIFICA_CLIENTE_VVVNVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVNNVNNVNNVNNVVVVoV>(dbconnection, _p_config);
+				funcion = Funcion.Crear<__MODIFICA_CLIENTE_VVVNVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVVNNVNNVNNVNNVVVVoV>(dbconnection, _p_config);
 			}
 			catch (Exception ex)
 			{
@@ -167,7 +167,7 @@ namespace Dalrazo.Bd
 			}
 			try
 			{
-				import.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggclipr_cod, p_culture_info, p_nombre, p_nombre_ant, p_nombre_mod, p_web, p_web_ant, p_web_mod, p_monedas_cod, p_monedas_cod_ant, p_monedas_cod_mod, p_idiomas_cod, p_idiomas_cod_ant, p_idiomas_cod_mod, p_dir, p_dir_ant, p_dir_mod, p_poblac_cod, p_poblac_cod_ant, p_poblac_cod_mod, p_poblac_nom, p_poblac_nom_ant, p_poblac_nom_mod, p_cod_postal, p_cod_postal_ant, p_cod_postal_mod, p_provi_cod, p_provi_cod_ant, p_provi_cod_mod, p_paises_cod, p_paises_cod_ant, p_paises_cod_mod, p_telefono, p_telefono_ant, p_telefono_mod, p_email, p_email_ant, p_email_mod, p_rsoccondi_def, p_rsoccondi_def_ant, p_rsoccondi_def_mod, p_rsoccondi_descrip, p_rsoccondi_descrip_ant, p_rsoccondi_descrip_mod, p_rsoccondi_fpago_cod, p_rsoccondi_fpago_cod_ant, p_rsoccondi_fpago_cod_mod, p_rsoccondi_diapag1, p_rsoccondi_diapag1_ant, p_rsoccondi_diapag1_mod, p_rsoccondi_diapag2, p_rsoccondi_diapag2_ant, p_rsoccondi_diapag2_mod, p_rsoccondi_diapag3, p_rsoccondi_diapag3_ant, p_rsoccondi_diapag3_mod, p_rsoccondi_diapag4, p_rsoccondi_diapag4_ant, p_rsoccondi_diapag4_mod, p_rsoccondi_fin_mes_sn, p_rsoccondi_fin_mes_sn_ant, p_rsoccondi_fin_mes_sn_mod, out p_mensaje_error);
+				funcion.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggclipr_cod, p_culture_info, p_nombre, p_nombre_ant, p_nombre_mod, p_web, p_web_ant, p_web_mod, p_monedas_cod, p_monedas_cod_ant, p_monedas_cod_mod, p_idiomas_cod, p_idiomas_cod_ant, p_idiomas_cod_mod, p_dir, p_dir_ant, p_dir_mod, p_poblac_cod, p_poblac_cod_ant, p_poblac_cod_mod, p_poblac_nom, p_poblac_nom_ant, p_poblac_nom_mod, p_cod_postal, p_cod_postal_ant, p_cod_postal_mod, p_provi_cod, p_provi_cod_ant, p_provi_cod_mod, p_paises_cod, p_paises_cod_ant, p_paises_cod_mod, p_telefono, p_telefono_ant, p_telefono_mod, p_email, p_email_ant, p_email_mod, p_rsoccondi_def, p_rsoccondi_def_ant, p_rsoccondi_def_mod, p_rsoccondi_descrip, p_rsoccondi_descrip_ant, p_rsoccondi_descrip_mod, p_rsoccondi_fpago_cod, p_rsoccondi_fpago_cod_ant, p_rsoccondi_fpago_cod_mod, p_rsoccondi_diapag1, p_rsoccondi_diapag1_ant, p_rsoccondi_diapag1_mod, p_rsoccondi_diapag2, p_rsoccondi_diapag2_ant, p_rsoccondi_diapag2_mod, p_rsoccondi_diapag3, p_rsoccondi_diapag3_ant, p_rsoccondi_diapag3_mod, p_rsoccondi_diapag4, p_rsoccondi_diapag4_ant, p_rsoccondi_diapag4_mod, p_rsoccondi_fin_mes_sn, p_rsoccondi_fin_mes_sn_ant, p_rsoccondi_fin_mes_sn_mod, out p_mensaje_error);
 			}
 			catch (Exception ex)
 			{

@@ -93,13 +93,13 @@ namespace Dalrazo.Bd
 			IDbConnection v_conn = p_transaccion.Connection;
 			// The wrapper type is declared outside the try blocks so that creation failures and
 			// invocation failures can be wrapped separately.
-			__MODIFICA_GGPEDLIN_VVVVNNVVVVVVVVVVDDVNNVNNVVVVNNVoV v_f;
+			__MODIFICA_GGPEDLIN_VVVVNNVVVVVVVVVVDDVNNVNNVVVVNNVoV v_funcion;
 			try
 			{
 				// Creating the procedure wrapper can fail before any database work is done. That
 				// failure is wrapped under the same procedure name, with the original exception
 				// kept as the inner exception.
-				v_f = Funcion.Crear<__MODIFICA_GGPEDLIN_VVVVNNVVVVVVVVVVDDVNNVNNVVVVNNVoV>(v_conn, _p_config);
+				v_funcion = Funcion.Crear<__MODIFICA_GGPEDLIN_VVVVNNVVVVVVVVVVDDVNNVNNVVVVNNVoV>(v_conn, _p_config);
 			}
 			catch (Exception e)
 			{
@@ -115,7 +115,7 @@ namespace Dalrazo.Bd
 				// Arguments are passed in the procedure's declared order, with each value followed
 				// by its "_ant" and "_mod" companions. Reordering them here binds values to the
 				// wrong procedure parameters without any compile error when the types match.
-				v_f.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_n_lin, p_culture_info, p_obser, p_obser_ant, p_obser_mod, p_gaart_cod, p_gaart_cod_ant, p_gaart_cod_mod, p_descrip, p_descrip_ant, p_descrip_mod, p_f_entrprev, p_f_entrprev_ant, p_f_entrprev_mod, p_c_uni1, p_c_uni1_ant, p_c_uni1_mod, p_pr_precio, p_pr_precio_ant, p_pr_precio_mod, p_gaalmnom_cod, p_gaalmnom_cod_ant, p_gaalmnom_cod_mod, p_pj_dtomed, p_pj_dtomed_ant, p_pj_dtomed_mod, out p_mensaje_error);
+				v_funcion.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_n_lin, p_culture_info, p_obser, p_obser_ant, p_obser_mod, p_gaart_cod, p_gaart_cod_ant, p_gaart_cod_mod, p_descrip, p_descrip_ant, p_descrip_mod, p_f_entrprev, p_f_entrprev_ant, p_f_entrprev_mod, p_c_uni1, p_c_uni1_ant, p_c_uni1_mod, p_pr_precio, p_pr_precio_ant, p_pr_precio_mod, p_gaalmnom_cod, p_gaalmnom_cod_ant, p_gaalmnom_cod_mod, p_pj_dtomed, p_pj_dtomed_ant, p_pj_dtomed_mod, out p_mensaje_error);
 			}
 			catch (Exception e)
 			{
@@ -198,12 +198,12 @@ namespace Dalrazo.Bd
 			// The transaction is required: its connection is read before any try block, so a null
 			// transaction surfaces as an unwrapped NullReferenceException.
 			IDbConnection v_conn = p_transaccion.Connection;
-			__MODIFICA_OFECAB_VVVVNNVVVVVVVVVVVVVoV v_f;
+			__MODIFICA_OFECAB_VVVVNNVVVVVVVVVVVVVoV v_funcion;
 			try
 			{
 				// A creation failure is reported separately from an invocation failure, even
 				// though both are wrapped under the same procedure name.
-				v_f = Funcion.Crear<__MODIFICA_OFECAB_VVVVNNVVVVVVVVVVVVVoV>(v_conn, _p_config);
+				v_funcion = Funcion.Crear<__MODIFICA_OFECAB_VVVVNNVVVVVVVVVVVVVoV>(v_conn, _p_config);
 			}
 			catch (Exception e)
 			{
@@ -215,7 +215,7 @@ namespace Dalrazo.Bd
 			{
 				// Each header field travels as a value, its "_ant" and "_mod" companions, in that
 				// fixed order. That order must match the procedure's parameter list exactly.
-				v_f.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe, p_n_revision, p_culture_info, p_ggestado_cod, p_ggestado_cod_ant, p_ggestado_cod_mod, p_su_ref_ofe, p_su_ref_ofe_ant, p_su_ref_ofe_mod, p_comentario, p_comentario_ant, p_comentario_mod, p_portpag, p_portpag_ant, p_portpag_mod, out p_mensaje_error);
+				v_funcion.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe, p_n_revision, p_culture_info, p_ggestado_cod, p_ggestado_cod_ant, p_ggestado_cod_mod, p_su_ref_ofe, p_su_ref_ofe_ant, p_su_ref_ofe_mod, p_comentario, p_comentario_ant, p_comentario_mod, p_portpag, p_portpag_ant, p_portpag_mod, out p_mensaje_error);
 			}
 			catch (Exception e)
 			{
@@ -290,12 +290,12 @@ namespace Dalrazo.Bd
 			// This call runs inside the caller's transaction. It does not open or close the
 			// connection itself.
 			IDbConnection v_conn = p_transaccion.Connection;
-			__MODIFICA_PEDCAB_VVVVNVVVVVVVVVVVVVVVVVVVoV v_f;
+			__MODIFICA_PEDCAB_VVVVNVVVVVVVVVVVVVVVVVVVoV v_funcion;
 			try
 			{
 				// A creation failure is wrapped under the procedure name before any parameter is
 				// sent.
-				v_f = Funcion.Crear<__MODIFICA_PEDCAB_VVVVNVVVVVVVVVVVVVVVVVVVoV>(v_conn, _p_config);
+				v_funcion = Funcion.Crear<__MODIFICA_PEDCAB_VVVVNVVVVVVVVVVVVVVVVVVVoV>(v_conn, _p_config);
 			}
 			catch (Exception e)
 			{
@@ -307,7 +307,7 @@ namespace Dalrazo.Bd
 			{
 				// The argument order is fixed: state, shipping, postage, attention, reference,
 				// then comment, each followed by its "_ant" and "_mod" values.
-				v_f.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_culture_info, p_ggestado_cod, p_ggestado_cod_ant, p_ggestado_cod_mod, p_ggmenvio_cod, p_ggmenvio_cod_ant, p_ggmenvio_cod_mod, p_portpag, p_portpag_ant, p_portpag_mod, p_atte, p_atte_ant, p_atte_mod, p_su_ref_ped, p_su_ref_ped_ant, p_su_ref_ped_mod, p_comentario, p_comentario_ant, p_comentario_mod, out p_mensaje_error);
+				v_funcion.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_culture_info, p_ggestado_cod, p_ggestado_cod_ant, p_ggestado_cod_mod, p_ggmenvio_cod, p_ggmenvio_cod_ant, p_ggmenvio_cod_mod, p_portpag, p_portpag_ant, p_portpag_mod, p_atte, p_atte_ant, p_atte_mod, p_su_ref_ped, p_su_ref_ped_ant, p_su_ref_ped_mod, p_comentario, p_comentario_ant, p_comentario_mod, out p_mensaje_error);
 			}
 			catch (Exception e)
 			{
@@ -370,11 +370,11 @@ namespace Dalrazo.Bd
 			// The cart line is changed within the caller's transaction, using that transaction's
 			// connection.
 			IDbConnection v_conn = p_transaccion.Connection;
-			__MODIF_OFELIN_CARRITO_VVVNNNNVVoV v_f;
+			__MODIF_OFELIN_CARRITO_VVVNNNNVVoV v_funcion;
 			try
 			{
 				// A failure to create the wrapper is reported before the quantity is sent.
-				v_f = Funcion.Crear<__MODIF_OFELIN_CARRITO_VVVNNNNVVoV>(v_conn, _p_config);
+				v_funcion = Funcion.Crear<__MODIF_OFELIN_CARRITO_VVVNNNNVVoV>(v_conn, _p_config);
 			}
 			catch (Exception e)
 			{
@@ -384,7 +384,7 @@ namespace Dalrazo.Bd
 			try
 			{
 				// The quantity is sent with its previous value and its "_mod" text, in that order.
-				v_f.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggclipr_cod, p_n_item, p_c_uni1, p_c_uni1_ant, p_c_uni1_mod, p_culture_info, out p_mensaje_error);
+				v_funcion.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggclipr_cod, p_n_item, p_c_uni1, p_c_uni1_ant, p_c_uni1_mod, p_culture_info, out p_mensaje_error);
 			}
 			catch (Exception e)
 			{
@@ -429,11 +429,11 @@ namespace Dalrazo.Bd
 			// The rejection runs inside the caller's transaction, so it can be rolled back with
 			// other changes.
 			IDbConnection v_conn = p_transaccion.Connection;
-			__RECHAZA_OFERTA_VVVVNNVVVoV v_f;
+			__RECHAZA_OFERTA_VVVVNNVVVoV v_funcion;
 			try
 			{
 				// A creation failure is wrapped under the procedure name.
-				v_f = Funcion.Crear<__RECHAZA_OFERTA_VVVVNNVVVoV>(v_conn, _p_config);
+				v_funcion = Funcion.Crear<__RECHAZA_OFERTA_VVVVNNVVVoV>(v_conn, _p_config);
 			}
 			catch (Exception e)
 			{
@@ -445,7 +445,7 @@ namespace Dalrazo.Bd
 			{
 				// The reason code and comment are passed before the culture info, matching the
 				// procedure's parameter order.
-				v_f.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe, p_n_revision, p_motivo_cod, p_comentario, p_culture_info, out p_mensaje_error);
+				v_funcion.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe, p_n_revision, p_motivo_cod, p_comentario, p_culture_info, out p_mensaje_error);
 			}
 			catch (Exception e)
 			{
@@ -481,12 +481,12 @@ namespace Dalrazo.Bd
 			// The trace runs on the caller's transaction. Because of that, a trace message is kept
 			// or discarded together with the rest of the transaction.
 			IDbConnection v_conn = p_transaccion.Connection;
-			__TRAZA_V v_f;
+			__TRAZA_V v_funcion;
 			try
 			{
 				// Unlike the other procedures, TRAZA has no error-message parameter and no
 				// throwing overload. Exceptions are its only failure signal.
-				v_f = Funcion.Crear<__TRAZA_V>(v_conn, _p_config);
+				v_funcion = Funcion.Crear<__TRAZA_V>(v_conn, _p_config);
 			}
 			catch (Exception e)
 			{
@@ -495,7 +495,7 @@ namespace Dalrazo.Bd
 			try
 			{
 				// Only the message text is passed. A null p_obser is forwarded as is.
-				v_f.Invoke(p_transaccion, p_obser);
+				v_funcion.Invoke(p_transaccion, p_obser);
 			}
 			catch (Exception e)
 			{
@@ -532,12 +532,12 @@ namespace Dalrazo.Bd
 			// VERIF_LINEA has only this overload, so a message returned in p_mensaje_error is
 			// never turned into an exception here. The caller must check it.
 			IDbConnection v_conn = p_transaccion.Connection;
-			__VERIF_LINEA_VVVVDNVVDNNNVoVoVoDoNoNoNoV v_f;
+			__VERIF_LINEA_VVVVDNVVDNNNVoVoVoDoNoNoNoV v_funcion;
 			try
 			{
 				// A creation failure is thrown before any out parameter is assigned, so none of
 				// them can be read.
-				v_f = Funcion.Crear<__VERIF_LINEA_VVVVDNVVDNNNVoVoVoDoNoNoNoV>(v_conn, _p_config);
+				v_funcion = Funcion.Crear<__VERIF_LINEA_VVVVDNVVDNNNVoVoVoDoNoNoNoV>(v_conn, _p_config);
 			}
 			catch (Exception e)
 			{
@@ -549,7 +549,7 @@ namespace Dalrazo.Bd
 			{
 				// Inputs come first and the outputs follow in the same field order: article,
 				// description, date, quantity, price, discount, then the error message.
-				v_f.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_tabla, p_fecha, p_ggclipr_cod, p_gaart_cod, p_descrip, p_f_entrprev, p_c_uni1, p_pr_precio, p_pj_dtomed, p_culture_info, out p_gaart_cod_new, out p_descrip_new, out p_f_entrprev_new, out p_c_uni1_new, out p_pr_precio_new, out p_pj_dtomed_new, out p_mensaje_error);
+				v_funcion.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_tabla, p_fecha, p_ggclipr_cod, p_gaart_cod, p_descrip, p_f_entrprev, p_c_uni1, p_pr_precio, p_pj_dtomed, p_culture_info, out p_gaart_cod_new, out p_descrip_new, out p_f_entrprev_new, out p_c_uni1_new, out p_pr_precio_new, out p_pj_dtomed_new, out p_mensaje_error);
 			}
 			catch (Exception e)
 			{
