@@ -832,10 +832,9 @@ namespace Dalrazo.Bd
 
             try
             {
-                // Only this message-returning overload exists for COPIA_OFERTA. An error reported
-                // by the procedure never throws, so callers must check p_mensaje_error before
-                // trusting p_ggofetip_new and p_n_ofe_new. The p_recalcula and p_f_ofe values are
-                // passed through unchanged.
+                // In this overload an error reported by the procedure never throws, so callers
+                // must check p_mensaje_error before trusting p_ggofetip_new and p_n_ofe_new. The
+                // p_recalcula and p_f_ofe values are passed through unchanged.
                 _COPIA_OFERTA(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe, p_n_revision, p_ggclipr_cod, p_f_ofe, p_recalcula, p_culture_info, out p_ggofetip_new, out p_n_ofe_new, out p_mensaje_error);
             }
             catch (Exception e)

@@ -529,8 +529,8 @@ namespace Dalrazo.Bd
 		/// <param name="p_mensaje_error">Mensaje de error : [P_MENSAJE_ERROR]</param>
 		public static void VERIF_LINEA(IDbTransaction p_transaccion, string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_tabla, DateTime? p_fecha, int? p_ggclipr_cod, string p_gaart_cod, string p_descrip, DateTime? p_f_entrprev, decimal? p_c_uni1, decimal? p_pr_precio, decimal? p_pj_dtomed, string p_culture_info, out string p_gaart_cod_new, out string p_descrip_new, out DateTime? p_f_entrprev_new, out decimal? p_c_uni1_new, out decimal? p_pr_precio_new, out decimal? p_pj_dtomed_new, out string p_mensaje_error, Funcion.Config _p_config = null)
 		{
-			// VERIF_LINEA has only this overload, so a message returned in p_mensaje_error is
-			// never turned into an exception here. The caller must check it.
+			// A message returned in p_mensaje_error is never turned into an exception here. The
+			// caller must check it, or use the overload without it, which throws.
 			IDbConnection v_conn = p_transaccion.Connection;
 			__VERIF_LINEA_VVVVDNVVDNNNVoVoVoDoNoNoNoV v_funcion;
 			try
